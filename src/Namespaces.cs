@@ -1,0 +1,3 @@
+namespace DataTransfer.Financeiro { }
+namespace Infra.Financeiro.Dados { }
+namespace MobileDataTransfer.Financeiro { }
